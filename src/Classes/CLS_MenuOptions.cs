@@ -1,0 +1,117 @@
+using System;
+using System.Text;
+using LORVAVEX.MINETRA.WinForms.Common;
+using System.Windows.Forms;
+using SATDownloader.Forms;
+using SATDownloaderCore.Classes;
+using System.IO.Pipes;
+using System.Threading;
+using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+
+namespace SATDownloader.Classes
+{
+    public class CLS_MenuOptions : BaseMenuOptions
+    {
+        private NamedPipeClientStream _namePipeClientStream;
+
+        public CLS_MenuOptions(string OptionKey) : base(OptionKey) { }
+
+        public override void PerformOption()
+        {
+            // Unknown option keys do nothing.
+            switch (OptionKeys)
+            {
+                case "SDA":
+                    PerformForm(new DownloadForm());
+                    break;
+                case "SDB":
+                    PerformForm(new xSDP110010());
+                    break;
+                case "CHK":
+                    PerformChk();
+                    break;
+                case "CHKAUTO":
+                    ChkAuto();
+                    break;
+                default:
+                    break;
+            }
+
+        }
+
+        private void PerformForm(Form form)
+        {
+            // A form with no MDI parent opens modally and blocks until it is closed.
+            if (form.MdiParent == null)
+                form.ShowDialog();
+            else
+                form.Show();
+
+        }
+
+        public void PerformChk()
+        {
+            try
+            {
+                if (MessageBox.Show("¿Confirma que desea ejecutar el proceso de verificación de tabla?", "Pregunta", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    ChkSATDownloader Chk = new ChkSATDownloader();
+                    Chk.ExecuteAssemblyBookStructure();
+                    MessageBox.Show("Proceso Finalizado Correctamente.", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+            }
+            catch (Exception ex)
+            {
+                // Errors are shown to the user and not rethrown.
+                MessageBox.Show(string.Format("PerformChk: {0}", ex.Message), "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        public void ChkAuto()
+        {
+            try
+            {
+                // Connects to the pipe "ConnectionServer" on the local machine. Connect() has no
+                // timeout, so this blocks until the waiting process has opened the server end.
+                _namePipeClientStream = new NamedPipeClientStream("ConnectionServer");
+
+                ChkSATDownloader Chk = new ChkSATDownloader();
+
+                _namePipeClientStream.Connect();
+
+                Chk.ExecuteAssemblyBookStructure();
+                ((CLS_AssemblyStructure)Chk).ProgressPercent += new CLS_AssemblyStructure.ProgressPercentEventHandler(ProgressPercent);
+
+                // 99 is the last progress value this method sends before returning.
+                ProgressPercent(99);
+
+                Thread.Sleep(1000);
+
+                return;
+            }
+            catch (Exception ex)
+            {
+                SendMessage("[ERROR] " + ex.Message);
+            }
+
+        }
+
+        private void ProgressPercent(int Percent)
+        {
+            // Wire format has no space, e.g. "[PROGRESS]99", while errors use "[ERROR] " followed
+            // by the message.
+            SendMessage("[PROGRESS]" + Percent.ToString());
+        }
+
+        private void SendMessage(string Message)
+        {
+            // ASCII encoding turns every non-ASCII character into '?', so accented text in
+            // exception messages arrives changed. No delimiter is written, so the reader gets
+            // consecutive messages as one raw byte stream.
+            byte[] Messagebuffer = System.Text.Encoding.ASCII.GetBytes(Message);
+            _namePipeClientStream.Write(Messagebuffer, 0, Messagebuffer.Length);
+        }
+
+    }
+	
+}
