@@ -1,12 +1,12 @@
 using System;
 using System.Text;
-using LORVAVEX.MINETRA.WinForms.Common;
+using NASA.CONSOFT.WinForms.Common;
 using System.Windows.Forms;
 using SATDownloader.Forms;
 using SATDownloaderCore.Classes;
 using System.IO.Pipes;
 using System.Threading;
-using LORVAVEX.MINETRA.CoreFoundation.eBook.BusinessLayer;
+using NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
 
 namespace SATDownloader.Classes
 {

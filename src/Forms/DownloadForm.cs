@@ -8,13 +8,13 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using LORVAVEX.EVRERA.BackgroundTask;
-using LORVAVEX.EVRERA.Controls;
-using LORVAVEX.EVRERA.GLOBAL;
+using NASA.PROCNASA.BackgroundTask;
+using NASA.PROCNASA.Controls;
+using NASA.PROCNASA.GLOBAL;
 
 namespace SATDownloader.Forms
 {
-    public class DownloadForm : LORVAVEX.MINETRA.WinForms.eBookGeneralRibbonForm
+    public class DownloadForm : NASA.CONSOFT.WinForms.eBookGeneralRibbonForm
     {
         #region Variables
         private CLS_BackgroundCallBack _callBack;
