@@ -45,7 +45,7 @@ namespace SATDownloader
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                LoadMainConfiguration();
+                LoadMainConfiguration(parameters);
                 Application.Run(new frmProcess());
             }
         }
@@ -83,15 +83,14 @@ namespace SATDownloader
             }
         }
 
-        private static void LoadMainConfiguration()
+        private static void LoadMainConfiguration(List<string> arguments)
         {
             try
             {
                 LoadNasaSys();
-                var parameters = Environment.GetCommandLineArgs();
-                // Unlike Main, this rereads the raw command line, so a [ProjectId=...] argument
-                // still occupies its position here and shifts the login, password and option
-                // indexes.
+                // The list Main has cleaned of any [ProjectId=...] argument, so the login,
+                // password and option stay at indexes 1, 2 and 3.
+                var parameters = arguments.ToArray();
                 if (parameters.Length > 2)
                 {
                     if (CLS_USUARIO.ExistUsuario_(parameters[1], parameters[2]))

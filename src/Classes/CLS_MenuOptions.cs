@@ -79,8 +79,8 @@ namespace SATDownloader.Classes
 
                 _namePipeClientStream.Connect();
 
-                Chk.ExecuteAssemblyBookStructure();
                 ((CLS_AssemblyStructure)Chk).ProgressPercent += new CLS_AssemblyStructure.ProgressPercentEventHandler(ProgressPercent);
+                Chk.ExecuteAssemblyBookStructure();
 
                 // 99 is the last progress value this method sends before returning.
                 ProgressPercent(99);

@@ -188,8 +188,8 @@ namespace SATDownloader.Forms
             var result = MessageBox.Show(msj, @"Confirmar", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result != DialogResult.Yes)
                 return;
-            // Aborting raises ThreadAbortException in the download thread. DownloadProcess matches
-            // its message text "Subproceso anulado" to import whatever was already downloaded.
+            // Aborting raises ThreadAbortException in the download thread. DownloadProcess
+            // recognises it and imports whatever was already downloaded.
             this._callBack.ThreadToRun.Abort();
         }
         private void SendCaptchaSimpleButton_Click(object sender, EventArgs e)
@@ -330,9 +330,8 @@ namespace SATDownloader.Forms
 				// Any failure forces a new captcha on the next CIEC run.
 				this._isValidCaptcha = false;
 				var msg = ex.Message;
-                // The match is on the localized message of the abort exception, so it only fires
-                // when that text appears in the running culture.
-                if (ex.Message.Contains("Subproceso anulado"))
+                // Stop aborts this thread; the abort is recognised by its exception type.
+                if (ex is ThreadAbortException)
                 {
                     var imporationDir = AuditaNETFunctions.GetImportationFolder();
                     // Anything in the import folder counts as downloaded, including files left
@@ -528,9 +527,9 @@ namespace SATDownloader.Forms
                 }
                 else
                 {
-                    // Index 3 points past the three pages added in the designer (Basic, Extras,
-                    // Login).
-                    this.NavigationPane.SelectedPageIndex = 3;
+                    // Index 2 is the Login page, the last of the three added in the designer
+                    // (Basic, Extras, Login).
+                    this.NavigationPane.SelectedPageIndex = 2;
                 }
             }
             return true;

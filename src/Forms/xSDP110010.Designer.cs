@@ -1123,7 +1123,7 @@ namespace SATDownloader.Forms
                 IsValidCaptcha = false;
                 string message = er.Message;
 
-                if (er.Message.Contains("Subproceso anulado"))
+                if (er is ThreadAbortException)
                 {
                     string[] files = Directory.GetFiles(ImportFolder);
                     if (files.Length != 0)
@@ -1166,6 +1166,7 @@ namespace SATDownloader.Forms
             try
             {
                 string filePath = Path.Combine(Environment.CurrentDirectory, "Temp", "UUIDs.txt");
+                Directory.CreateDirectory(Path.GetDirectoryName(filePath));
 
                 if (TypeRadioGroup.SelectedIndex == 0 && !string.IsNullOrEmpty(UUIDEmitidostextEdit.Text))
                 {
@@ -1287,7 +1288,7 @@ namespace SATDownloader.Forms
                     MessageBox.Show("No se Ingresaron los datos de RFC y Contraseña, Favor de verificar", "Información", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return false;
                 }
-                ParamsNavigationPane.SelectedPageIndex = 3;
+                ParamsNavigationPane.SelectedPageIndex = 2;
             }
             return true;
         }

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace SATDownloader.Tests
+{
+    /// <summary>Runs what opens a form on the UI thread that all the tests share, as the
+    /// program has one, and drives the form and its message boxes from the test, as a person would.</summary>
+    public sealed class FormDriver : IDisposable
+    {
+        private static readonly Lazy<Control> UiThread = new Lazy<Control>(() =>
+        {
+            Control host = null;
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                host = new Control();
+                host.CreateControl();
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            return host;
+        });
+
+        private readonly ManualResetEventSlim _done = new ManualResetEventSlim();
+
+        public FormDriver(Action open)
+        {
+            UiThread.Value.BeginInvoke(new Action(() =>
+            {
+                try { open(); }
+                finally { _done.Set(); }
+            }));
+        }
+
+        public Form Form { get; private set; }
+
+        public static T Wait<T>(Func<T> probe, int seconds = 60) where T : class
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.Elapsed.TotalSeconds < seconds)
+            {
+                try
+                {
+                    var value = probe();
+                    if (value != null)
+                        return value;
+                }
+                catch (InvalidOperationException) { }
+                Thread.Sleep(100);
+            }
+            throw new TimeoutException("Nothing came in time");
+        }
+
+        private static List<Form> OpenForms() => Application.OpenForms.Cast<Form>().ToList();
+
+        public T WaitForm<T>() where T : Form
+        {
+            var form = Wait(() => OpenForms().OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible));
+            Form = form;
+            return form;
+        }
+
+        /// <summary>Waits for a message box, answers it and returns its text.</summary>
+        public string Answer(DialogResult result = DialogResult.OK)
+        {
+            var box = Wait(() => OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
+            var text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            box.Invoke(new Action(() => box.DialogResult = result));
+            Wait(() => OpenForms().Contains(box) ? null : box);
+            return text;
+        }
+
+        public T Field<T>(string name) => (T)Form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+
+        public void Do(Action action) => Form.Invoke(action);
+
+        public TResult Get<TResult>(Func<TResult> read) => (TResult)Form.Invoke(read);
+
+        /// <summary>Clicks the button with that text without waiting for what it opens.</summary>
+        public void Click(string text)
+        {
+            var button = Get(() => All(Form).OfType<Button>().First(b => b.Text == text && b.Enabled));
+            Form.BeginInvoke(new Action(button.PerformClick));
+        }
+
+        private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        public void Dispose()
+        {
+            if (Form != null && !Form.IsDisposed)
+                Form.BeginInvoke(new Action(Form.Close));
+            _done.Wait(TimeSpan.FromSeconds(30));
+        }
+    }
+}
