@@ -42,7 +42,7 @@ namespace SATDownloader.Tests
 
         public Form Form { get; private set; }
 
-        public static T Wait<T>(Func<T> probe, int seconds = 60) where T : class
+        public static T Wait<T>(Func<T> probe, int seconds = 30) where T : class
         {
             var watch = Stopwatch.StartNew();
             while (watch.Elapsed.TotalSeconds < seconds)
@@ -93,11 +93,12 @@ namespace SATDownloader.Tests
 
         private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
+        /// <summary>Closes what is still open (message boxes included) until the option returns.</summary>
         public void Dispose()
         {
-            if (Form != null && !Form.IsDisposed)
-                Form.BeginInvoke(new Action(Form.Close));
-            _done.Wait(TimeSpan.FromSeconds(30));
+            for (var tries = 0; tries < 60 && !_done.Wait(500); tries++)
+                foreach (var form in OpenForms())
+                    form.BeginInvoke(new Action(form.Close));
         }
     }
 }

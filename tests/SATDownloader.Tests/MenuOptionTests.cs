@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
 using NASA.PROCNASA.DataAccess;
 using SATDownloader.Classes;
@@ -30,6 +32,35 @@ namespace SATDownloader.Tests
         private static void Check(FormDriver driver, params string[] names) =>
             driver.Do(() => { foreach (var name in names) driver.Field<CheckEdit>(name).Checked = true; });
 
+        private static void SetPeriod(FormDriver driver, DateTime start, DateTime end) => driver.Do(() =>
+        {
+            driver.Field<DateEdit>("StartDateEdit").EditValue = start;
+            driver.Field<DateEdit>("EndDateEdit").EditValue = end;
+        });
+
+        private static FormDriver OpenWithCompanyData<T>(string key) where T : Form
+        {
+            var driver = Open(key);
+            driver.WaitForm<T>();
+            WaitCompanyData(driver);
+            return driver;
+        }
+
+        /// <summary>Waits for the captcha, answers it wrong (a new picture comes) and then right.</summary>
+        private static void AnswerCaptcha(FormDriver driver, string paneName)
+        {
+            var captcha = driver.Field<TextEdit>("CaptchaTextEdit");
+            var pane = driver.Field<NavigationPane>(paneName);
+            FormDriver.Wait(() => driver.Get(() => captcha.Enabled && pane.SelectedPageIndex == 2 ? captcha : null));
+            var picture = File.ReadAllBytes("captcha.png");
+            driver.Do(() => captcha.Text = "WRONG1");
+            driver.Click("Confirmar");
+            FormDriver.Wait(() => driver.Get(() => captcha.Text == "" ? captcha : null));
+            Assert.NotEqual(picture, File.ReadAllBytes("captcha.png"));
+            driver.Do(() => captcha.Text = "ABC234");
+            driver.Click("Confirmar");
+        }
+
         private long Count(string sql) => Convert.ToInt64(_app.Scalar(sql));
 
         [Fact]
@@ -52,10 +83,8 @@ namespace SATDownloader.Tests
         [Fact]
         public void Sda_ShowsTheStoredCompanyData()
         {
-            using (var driver = Open("SDA"))
+            using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
             {
-                driver.WaitForm<DownloadForm>();
-                WaitCompanyData(driver);
                 Assert.Equal("Datos de la Empresa:   DES010101AA1 - DESCARGAS DEMO SA DE CV", driver.Get(() => driver.Field<LabelControl>("CompanyLabelControl").Text));
                 Assert.Equal(DateTime.Today, driver.Get(() => driver.Field<DateEdit>("StartDateEdit").DateTime));
                 Assert.Equal(DateTime.Today, driver.Get(() => driver.Field<DateEdit>("EndDateEdit").DateTime));
@@ -74,16 +103,10 @@ namespace SATDownloader.Tests
         public void Sda_DownloadsAPeriodByFielAndImportsIt()
         {
             _app.Clear();
-            using (var driver = Open("SDA"))
+            using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
             {
-                driver.WaitForm<DownloadForm>();
-                WaitCompanyData(driver);
                 Check(driver, "EmitidasCheckEdit", "RecibidasCheckEdit");
-                driver.Do(() =>
-                {
-                    driver.Field<DateEdit>("StartDateEdit").EditValue = new DateTime(2026, 11, 1);
-                    driver.Field<DateEdit>("EndDateEdit").EditValue = new DateTime(2026, 11, 30);
-                });
+                SetPeriod(driver, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
                 driver.Click("Iniciar");
                 Assert.Equal("Proceso Finalizado", driver.Answer());
                 var labels = new[] { "EmitidasLabelControl", "RecibidasLabelControl", "TotalLabelControl", "TotalDownLabelControl" };
@@ -96,6 +119,96 @@ namespace SATDownloader.Tests
             Assert.Equal(2L, Count("SELECT COUNT(*) FROM clientes"));
             Assert.Equal(1L, Count("SELECT COUNT(*) FROM trabajadores"));
             Assert.Empty(Directory.GetFiles(AppFixture.ImportFolder));
+        }
+    
+        [Fact]
+        public void Sda_ByCiecAsksForTheCaptchaUntilItIsRight()
+        {
+            _app.Clear();
+            Environment.SetEnvironmentVariable("SAT_CAPTCHA", "ABC234");
+            using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
+            {
+                Check(driver, "RecibidasCheckEdit", "CiecCheckEdit");
+                SetPeriod(driver, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                driver.Click("Iniciar");
+                AnswerCaptcha(driver, "NavigationPane");
+                Assert.Equal("Proceso Finalizado", driver.Answer());
+            }
+            Assert.Equal(2L, Count("SELECT COUNT(*) FROM comprobantes WHERE tipo = 'R'"));
+            Assert.False(File.Exists("captcha.png"));
+        }
+
+        [Fact]
+        public void Sda_SaysWhyItCannotDownload()
+        {
+            using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
+            {
+                driver.Click("Iniciar");
+                Assert.Equal("Seleccione el tipo de comprobante", driver.Answer());
+
+                Check(driver, "EmitidasCheckEdit");
+                SetPeriod(driver, new DateTime(2026, 1, 1), new DateTime(2026, 1, 31));
+                driver.Click("Iniciar");
+                Assert.Equal("EMITIDAS: 0 RECIBIDAS: 0 ENCONTRADOS: 0 DOWNLOADED: 0", driver.Answer());
+
+                Check(driver, "CiecCheckEdit");
+                driver.Do(() => driver.Field<TextEdit>("CiecPassTextEdit").Text = "");
+                driver.Click("Iniciar");
+                Assert.Equal("No se Ingresaron los datos de RFC y Contraseña, Favor de verificar", driver.Answer());
+            }
+        }
+
+        [Fact]
+        public void Sda_StopImportsWhatWasAlreadyDownloaded()
+        {
+            _app.Clear();
+            Environment.SetEnvironmentVariable("SAT_PAUSE", "1");
+            try
+            {
+                using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
+                {
+                    Check(driver, "EmitidasCheckEdit", "RecibidasCheckEdit");
+                    SetPeriod(driver, new DateTime(2026, 11, 1), new DateTime(2026, 11, 30));
+                    driver.Click("Iniciar");
+                    FormDriver.Wait(() => Directory.GetFiles(AppFixture.ImportFolder).Length >= 2 ? "" : null);
+                    driver.Click("Detener");
+                    Assert.StartsWith("Al detener el proceso", driver.Answer(DialogResult.Yes));
+                    Assert.Equal("Proceso Completado.", driver.Answer());
+                    var start = driver.Field<BarButtonItem>("StartBarButtonItem");
+                    FormDriver.Wait(() => driver.Get(() => start.Enabled ? start : null));
+                }
+                Assert.InRange(Count("SELECT COUNT(*) FROM comprobantes"), 2L, 4L);
+                System.Threading.Thread.Sleep(1500);
+                Assert.Empty(Directory.GetFiles(AppFixture.ImportFolder));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SAT_PAUSE", "0");
+            }
+        }
+
+        [Fact]
+        public void Sdb_DownloadsTypedUuidsByCiecInAFreshWorkingFolder()
+        {
+            _app.Clear();
+            Environment.SetEnvironmentVariable("SAT_CAPTCHA", "ABC234");
+            if (Directory.Exists("Temp"))
+                Directory.Delete("Temp", true);
+            using (var driver = OpenWithCompanyData<xSDP110010>("SDB"))
+            {
+                Assert.Equal("Datos de la Empresa:   DES010101AA1 - DESCARGAS DEMO SA DE CV", driver.Get(() => driver.Field<LabelControl>("CompanyLabelControl").Text));
+                driver.Click("Iniciar");
+                Assert.Equal("No se ha ingresado UUIDs a Procesar.", driver.Answer());
+
+                Check(driver, "CiecCheckEdit");
+                driver.Do(() => driver.Field<ButtonEdit>("UUIDEmitidostextEdit").Text =
+                    "95677962-22A7-4DCE-8A42-18F2C3159A3C, 2934EF58-8B0C-4EDF-8D2B-1E903BE747BE A964230A-6D6A-47A7-BF06-47AE025B86F1");
+                driver.Click("Iniciar");
+                AnswerCaptcha(driver, "ParamsNavigationPane");
+                Assert.Equal("Proceso Finalizado", driver.Answer());
+            }
+            Assert.Equal(3L, Count("SELECT COUNT(*) FROM comprobantes WHERE tipo = 'E'"));
+            Assert.Equal(0L, Count("SELECT COUNT(*) FROM comprobantes WHERE tipo = 'R'"));
         }
     }
 }
