@@ -62,9 +62,10 @@ namespace SATDownloader.Tests
 
         public object Scalar(string sql) => SqlHelper.ExecuteScalar(Connection, sql);
 
-        /// <summary>Empties the comprobantes and catalogs and the import folder.</summary>
+        /// <summary>Empties the comprobantes and catalogs (creating any a test dropped) and the import folder.</summary>
         public void Clear()
         {
+            new ChkSATDownloader().ExecuteAssemblyBookStructure();
             SqlHelper.ExecuteNonQuery(Connection, "TRUNCATE comprobantes, clientes, proveedores, productos, proveedor_producto, trabajadores, trabajador_conceptos");
             foreach (var file in Directory.GetFiles(ImportFolder))
                 File.Delete(file);

@@ -25,12 +25,20 @@ namespace SATDownloader.Tests
             using (var server = new NamedPipeServerStream("ConnectionServer", PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous))
             using (var process = Process.Start(new ProcessStartInfo("mono", $"\"{program}\" {arguments}") { UseShellExecute = false, WorkingDirectory = AppFixture.Work }))
             {
-                var connected = server.WaitForConnectionAsync();
-                var ended = Task.Run(() => process.WaitForExit());
-                Assert.True(Task.WaitAny(new[] { connected, ended }, TimeSpan.FromSeconds(60)) >= 0, "The program neither connected nor ended");
-                var sent = connected.IsCompleted ? new StreamReader(server, Encoding.ASCII).ReadToEnd() : "";
-                Assert.True(process.WaitForExit(60000), "The program did not end");
-                return sent;
+                try
+                {
+                    var connected = server.WaitForConnectionAsync();
+                    var ended = Task.Run(() => process.WaitForExit());
+                    Assert.True(Task.WaitAny(new[] { connected, ended }, TimeSpan.FromSeconds(60)) >= 0, "The program neither connected nor ended");
+                    var sent = connected.IsCompleted ? new StreamReader(server, Encoding.ASCII).ReadToEnd() : "";
+                    Assert.True(process.WaitForExit(60000), "The program did not end");
+                    return sent;
+                }
+                finally
+                {
+                    if (!process.HasExited)
+                        process.Kill();
+                }
             }
         }
 
@@ -40,7 +48,7 @@ namespace SATDownloader.Tests
             Assert.EndsWith("[PROGRESS]99", sent);
         }
 
-        private long Tables(string connection) => Convert.ToInt64(SqlHelper.ExecuteScalar(connection, "SELECT COUNT(*) FROM pg_tables WHERE tablename = 'proveedores'"));
+        private static long Tables(string connection) => Convert.ToInt64(SqlHelper.ExecuteScalar(connection, "SELECT COUNT(*) FROM pg_tables WHERE tablename = 'proveedores'"));
 
         [Fact]
         public void ChkAuto_SendsTheVerificationProgressToTheHost()
@@ -68,7 +76,6 @@ namespace SATDownloader.Tests
             AssertProgressEndingIn99(RunWithPipe("[ProjectId=2] admin secreto CHKAUTO"));
             Assert.Equal(1L, Tables(_app.Project2));
             Assert.Equal(0L, Tables(_app.Connection));
-            new SATDownloaderCore.Classes.ChkSATDownloader().ExecuteAssemblyBookStructure();
         }
     }
 }
