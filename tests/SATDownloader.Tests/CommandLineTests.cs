@@ -53,7 +53,7 @@ namespace SATDownloader.Tests
         [Fact]
         public void ChkAuto_SendsTheVerificationProgressToTheHost()
         {
-            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE proveedores");
+            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE IF EXISTS proveedores");
             AssertProgressEndingIn99(RunWithPipe("admin secreto CHKAUTO"));
             Assert.Equal(1L, Tables(_app.Connection));
         }
@@ -61,7 +61,7 @@ namespace SATDownloader.Tests
         [Fact]
         public void UnattendedRun_RunsTheOptionOnlyForAKnownUser()
         {
-            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE proveedores");
+            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE IF EXISTS proveedores");
             Assert.Equal("", RunWithPipe("admin equivocada CHKAUTO A B C"));
             Assert.Equal(0L, Tables(_app.Connection));
 
@@ -72,7 +72,7 @@ namespace SATDownloader.Tests
         [Fact]
         public void ProjectId_WorksAgainstThatProjectsDatabase()
         {
-            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE proveedores");
+            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE IF EXISTS proveedores");
             AssertProgressEndingIn99(RunWithPipe("[ProjectId=2] admin secreto CHKAUTO"));
             Assert.Equal(1L, Tables(_app.Project2));
             Assert.Equal(0L, Tables(_app.Connection));
