@@ -1,6 +1,8 @@
 // Stand-in for DevExpress.Utils (DevExpress WinForms, not to be had here): tooltips, appearances
 // and image collections are kept so the designers compile and otherwise ignored.
+using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,8 +10,8 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { Default, True, False }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum HorzAlignment { Default }
+    public enum ToolTipAnchor { Default }
 
     public class BaseToolTipItem
     {
@@ -47,8 +49,7 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 
     public class ImageCollectionStreamer { }
@@ -66,16 +67,13 @@ namespace DevExpress.Utils
             public void SetKeyName(int index, string name) { _keys[index] = name; }
         }
     }
-}
 
-namespace DevExpress.Utils
-{
     /// <summary>A collection that tells its owner of each item added (the stand-in's controls
     /// build their WinForms children from it).</summary>
-    public class ItemCollection<T> : System.Collections.ObjectModel.Collection<T>
+    public class ItemCollection<T> : Collection<T>
     {
-        private readonly System.Action<T> _added;
-        public ItemCollection(System.Action<T> added = null) { _added = added; }
+        private readonly Action<T> _added;
+        public ItemCollection(Action<T> added = null) { _added = added; }
         public void AddRange(T[] items) { foreach (var item in items) Add(item); }
         protected override void InsertItem(int index, T item)
         {

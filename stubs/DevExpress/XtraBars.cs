@@ -13,7 +13,7 @@ using DevExpress.XtraBars.Ribbon;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemLinkAlignment { Default, Left, Right }
+    public enum BarItemLinkAlignment { Default, Right }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -94,7 +94,7 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonItemStyles { Default, Large, SmallWithText, SmallWithoutText, All }
+    public enum RibbonItemStyles { Default, All }
 
     public class RibbonPageGroup
     {

@@ -11,8 +11,8 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Combo, Ellipsis, Delete, OK, Close, Right, Left, Up, Down }
+    public enum BorderStyles { Default, NoBorder }
+    public enum ButtonPredefines { Combo, Ellipsis }
 
     public class EditorButtonImageOptions { }
 
@@ -48,16 +48,12 @@ namespace DevExpress.XtraEditors.Controls
     {
         public RadioGroupItem(object value, string description, bool enabled, object tag, string name)
         {
-            Value = value;
             Description = description;
             Enabled = enabled;
-            Tag = tag;
         }
 
-        public object Value { get; set; }
-        public string Description { get; set; }
-        public bool Enabled { get; set; }
-        public object Tag { get; set; }
+        public string Description { get; }
+        public bool Enabled { get; }
     }
 }
 
@@ -221,11 +217,7 @@ namespace DevExpress.XtraEditors
         public object MenuManager { get; set; }
         public SuperToolTip SuperTip { get; set; }
 
-        public int SelectedIndex
-        {
-            get => _buttons.FindIndex(button => button.Checked);
-            set => _buttons[value].Checked = true;
-        }
+        public int SelectedIndex => _buttons.FindIndex(button => button.Checked);
 
         private void AddItem(RadioGroupItem item)
         {
