@@ -62,6 +62,8 @@ namespace SATDownloader.Tests
 
         public object Scalar(string sql) => SqlHelper.ExecuteScalar(Connection, sql);
 
+        public long Count(string sql) => Convert.ToInt64(Scalar(sql));
+
         /// <summary>Empties the comprobantes and catalogs (creating any a test dropped) and the import folder.</summary>
         public void Clear()
         {

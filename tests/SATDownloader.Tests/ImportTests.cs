@@ -26,7 +26,7 @@ namespace SATDownloader.Tests
         private static void Import(bool overwrite, bool keepFiles, AuditaNETConfiguration config = null) =>
             AuditaNETFunctions.LauchImportationByFolder(AppFixture.ImportFolder, overwrite, keepFiles, config ?? new AuditaNETConfiguration());
 
-        private long Count(string sql) => Convert.ToInt64(_app.Scalar(sql));
+        private long Count(string sql) => _app.Count(sql);
 
         [Theory]
         [InlineData(nameof(AuditaNETConfiguration.AutoImportClient), "clientes", 2)]

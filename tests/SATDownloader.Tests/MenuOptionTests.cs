@@ -61,7 +61,7 @@ namespace SATDownloader.Tests
             driver.Click("Confirmar");
         }
 
-        private long Count(string sql) => Convert.ToInt64(_app.Scalar(sql));
+        private long Count(string sql) => _app.Count(sql);
 
         [Fact]
         public void Chk_AsksThenCreatesMissingTablesKeepingRows()

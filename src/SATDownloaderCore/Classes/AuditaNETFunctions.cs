@@ -46,8 +46,8 @@ namespace SATDownloaderCore.Classes
 
         /// <summary>Imports each CFDI XML of the folder as emitted (the company is its issuer) or
         /// received; a stored UUID is replaced only with overwrite. Each flag of the configuration
-        /// fills its catalog from the comprobantes stored now. Without keepFiles the files are
-        /// deleted once read.</summary>
+        /// fills its catalog from each comprobante stored. Without keepFiles the files are deleted
+        /// once read.</summary>
         public static void LauchImportationByFolder(string folder, bool overwrite, bool keepFiles, AuditaNETConfiguration config)
         {
             var (companyRfc, _) = GetCompanyInfo();
