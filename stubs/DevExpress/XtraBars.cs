@@ -15,11 +15,7 @@ namespace DevExpress.XtraBars
 {
     public enum BarItemLinkAlignment { Default, Right }
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -73,7 +69,7 @@ namespace DevExpress.XtraBars
                 Image = ImageOptions.LargeImage ?? ImageOptions.Image,
                 TextImageRelation = TextImageRelation.ImageAboveText
             };
-            button.Click += (sender, e) => { if (Enabled) ItemClick?.Invoke(this, new ItemClickEventArgs(this)); };
+            button.Click += (sender, e) => { if (Enabled) ItemClick?.Invoke(this, new ItemClickEventArgs()); };
             return button;
         }
     }

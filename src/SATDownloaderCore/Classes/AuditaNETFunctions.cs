@@ -14,7 +14,8 @@ namespace SATDownloaderCore.Classes
     /// <summary>The company's data and the import of its CFDIs into the company database.</summary>
     public static class AuditaNETFunctions
     {
-        private static string ConnectionString => GLOBAL.CONFIG.SystemConnectionString;
+        /// <summary>The company database.</summary>
+        internal static string ConnectionString => GLOBAL.CONFIG.SystemConnectionString;
 
         public static (string, string) GetCompanyInfo()
         {

@@ -1,5 +1,4 @@
 using System.Text.RegularExpressions;
-using NASA.PROCNASA.Classes;
 using NASA.PROCNASA.DataAccess;
 
 namespace SATDownloaderCore.Classes
@@ -12,7 +11,7 @@ namespace SATDownloaderCore.Classes
         public void VerifyCancelled(string result)
         {
             foreach (Match uuid in Uuid.Matches(result ?? ""))
-                SqlHelper.ExecuteNonQuery(GLOBAL.CONFIG.SystemConnectionString,
+                SqlHelper.ExecuteNonQuery(AuditaNETFunctions.ConnectionString,
                     "UPDATE comprobantes SET cancelado = true WHERE uuid = @uuid", ("uuid", uuid.Value.ToUpperInvariant()));
         }
     }

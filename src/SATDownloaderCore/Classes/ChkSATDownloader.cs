@@ -1,5 +1,4 @@
 using NASA.CONSOFT.CoreFoundation.eBook.BusinessLayer;
-using NASA.PROCNASA.Classes;
 using NASA.PROCNASA.DataAccess;
 
 namespace SATDownloaderCore.Classes
@@ -66,7 +65,7 @@ namespace SATDownloaderCore.Classes
             for (var index = 0; index < Tables.Length; index++)
             {
                 OnProgressPercent(index * 100 / Tables.Length);
-                SqlHelper.ExecuteNonQuery(GLOBAL.CONFIG.SystemConnectionString, Tables[index]);
+                SqlHelper.ExecuteNonQuery(AuditaNETFunctions.ConnectionString, Tables[index]);
             }
         }
     }
