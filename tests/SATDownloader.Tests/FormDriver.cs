@@ -84,10 +84,11 @@ namespace SATDownloader.Tests
 
         public TResult Get<TResult>(Func<TResult> read) => (TResult)Form.Invoke(read);
 
-        /// <summary>Clicks the button with that text without waiting for what it opens.</summary>
+        /// <summary>Waits, as a person would, until the form's wait cursor is gone and the button with
+        /// that text is enabled, then clicks it without waiting for what it opens.</summary>
         public void Click(string text)
         {
-            var button = Get(() => All(Form).OfType<Button>().First(b => b.Text == text && b.Enabled));
+            var button = Wait(() => Get(() => Form.Cursor != Cursors.Default ? null : All(Form).OfType<Button>().FirstOrDefault(b => b.Text == text && b.Enabled)));
             Form.BeginInvoke(new Action(button.PerformClick));
         }
 

@@ -23,10 +23,11 @@ namespace SATDownloader.Tests
 
         private static FormDriver Open(string key) => new FormDriver(() => new CLS_MenuOptions(key).PerformOption());
 
+        /// <summary>Waits until Shown has filled the company data and ended, when the wait cursor goes.</summary>
         private static void WaitCompanyData(FormDriver driver)
         {
             var label = driver.Field<LabelControl>("CompanyLabelControl");
-            FormDriver.Wait(() => driver.Get(() => label.Text.Contains("{0}") ? null : label.Text));
+            FormDriver.Wait(() => driver.Get(() => label.Text.Contains("{0}") || driver.Form.Cursor != Cursors.Default ? null : label.Text));
         }
 
         private static void Check(FormDriver driver, params string[] names) =>
