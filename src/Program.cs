@@ -124,6 +124,8 @@ namespace SATDownloader
                 // TargetSite can be null for some exceptions, in which case building this message
                 // throws inside the handler.
                 MessageBox.Show($"{ex.TargetSite.Name} ::: {ex.Message}");
+                // Without its configuration or a checked user the main window does not open.
+                Environment.Exit(0);
             }
         }
 

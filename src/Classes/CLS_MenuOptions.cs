@@ -41,9 +41,10 @@ namespace SATDownloader.Classes
 
         private void PerformForm(Form form)
         {
-            // A form with no MDI parent opens modally and blocks until it is closed.
+            // A form with no MDI parent opens modally, blocks until it is closed and is then
+            // disposed.
             if (form.MdiParent == null)
-                form.ShowDialog();
+                using (form) form.ShowDialog();
             else
                 form.Show();
 
@@ -91,7 +92,14 @@ namespace SATDownloader.Classes
             }
             catch (Exception ex)
             {
+                // Before the pipe connects there is no host to tell, so the caller gets the error.
+                if (_namePipeClientStream == null || !_namePipeClientStream.IsConnected)
+                    throw;
                 SendMessage("[ERROR] " + ex.Message);
+            }
+            finally
+            {
+                _namePipeClientStream?.Dispose();
             }
 
         }

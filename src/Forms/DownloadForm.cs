@@ -211,15 +211,13 @@ namespace SATDownloader.Forms
 				else
 				{
 					// Deleting the file is the signal that unblocks the second wait loop in
-					// WaitInputCaptcha. It must come before or together with setting
-					// _isValidCaptcha, since the loop polls every 3 s.
-					File.Delete("captcha.png");
+					// WaitInputCaptcha, which then reads _isValidCaptcha, so the flag is set first.
 					this._isValidCaptcha = true;
+					File.Delete("captcha.png");
+					this.CaptchaPictureBox.ImageLocation = "";
 				}
-				// The picture and text are cleared on both paths. On a rejection the box was just
-				// reloaded by LoadCaptchaPicture, so this leaves it without an image path until
-				// the next load.
-				this.CaptchaPictureBox.ImageLocation = "";
+				// The text is cleared on both paths. On a rejection the box keeps the new picture
+				// that LoadCaptchaPicture just loaded.
 				this.CaptchaTextEdit.Text = "";
             }
 			catch (Exception ex)
@@ -269,9 +267,9 @@ namespace SATDownloader.Forms
             // thread spins until it exists.
             while (!System.IO.File.Exists("captcha.png"))
                 Thread.Sleep(5);
-            // Runs on the background thread but only sets the image path. Enabling the captcha
-            // controls goes through FireEvent instead.
-            this.CaptchaPictureBox.ImageLocation = new FileInfo("captcha.png").FullName;
+            // The image path is set on the UI thread. Enabling the captcha controls goes through
+            // FireEvent.
+            this.Invoke(new Action(() => this.CaptchaPictureBox.ImageLocation = new FileInfo("captcha.png").FullName));
             this._callBack.FireEvent(new CLS_BackgroundResponseInfo
             {
                 StepCustom = @"ENABLECONTROLL",
@@ -333,6 +331,11 @@ namespace SATDownloader.Forms
                 // Stop aborts this thread; the abort is recognised by its exception type.
                 if (ex is ThreadAbortException)
                 {
+                    // The abort is cancelled so that a failed import below is caught here.
+                    Thread.ResetAbort();
+                    // An aborted run is reported through the ERROR step with this text, so the
+                    // Stop and Start buttons are reset the same way as for a failure.
+                    msg = "Proceso Completado.";
                     var imporationDir = AuditaNETFunctions.GetImportationFolder();
                     // Anything in the import folder counts as downloaded, including files left
                     // from earlier runs.
@@ -345,11 +348,16 @@ namespace SATDownloader.Forms
                             MssgGral = @"Por favor espere...",
                             MssgDet = @"Iniciando Importación..."
                         });
-                        LaunchImportation();
+                        try
+                        {
+                            LaunchImportation();
+                        }
+                        catch (Exception importException)
+                        {
+                            // A failed import is reported instead of the completion text.
+                            msg = importException.Message;
+                        }
                     }
-                    // An aborted run is reported through the ERROR step with this text, so the
-                    // Stop and Start buttons are reset the same way as for a failure.
-                    msg = "Proceso Completado.";
                 }
                 this._callBack.FireEvent(new CLS_BackgroundResponseInfo
                 {
@@ -444,8 +452,8 @@ namespace SATDownloader.Forms
             return values;
         }
         /// <summary>
-        /// Wraps any import failure with the method name. On the abort path this exception escapes
-        /// the catch in DownloadProcess.
+        /// Wraps any import failure with the method name. On the abort path DownloadProcess shows
+        /// it through the ERROR step.
         /// </summary>
         private void LaunchImportation()
         {

@@ -1083,7 +1083,7 @@ namespace SATDownloader.Forms
         {
             while (!File.Exists("captcha.png")) Thread.Sleep(5);
 
-            CaptchaPictureBox.ImageLocation = new FileInfo("captcha.png").FullName;
+            Invoke(new Action(() => CaptchaPictureBox.ImageLocation = new FileInfo("captcha.png").FullName));
             CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "ENABLECONTROLL", BoolValue = true });
             CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "HIDESPLASH" });
 
@@ -1114,7 +1114,7 @@ namespace SATDownloader.Forms
                     MssgDet = "Intentando Recuperar Comprobantes..."
                 });
 
-                CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "ENABLECONTROL", BoolValue = true });
+                CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "ENABLECONTROLL", BoolValue = true });
                 var processResult = PhpProcess.RunProcess(parameters);
                 if (IsDownloadValid(processResult)) LaunchImportation();
             }
@@ -1125,6 +1125,8 @@ namespace SATDownloader.Forms
 
                 if (er is ThreadAbortException)
                 {
+                    Thread.ResetAbort();
+                    message = "Proceso Completado.";
                     string[] files = Directory.GetFiles(ImportFolder);
                     if (files.Length != 0)
                     {
@@ -1135,10 +1137,15 @@ namespace SATDownloader.Forms
                             MssgDet = "Iniciando Importación..."
                         });
 
-                        LaunchImportation();
+                        try
+                        {
+                            LaunchImportation();
+                        }
+                        catch (System.Exception importError)
+                        {
+                            message = importError.Message;
+                        }
                     }
-
-                    message = "Proceso Completado.";
                 }
 
                 CallBack.FireEvent(new CLS_BackgroundResponseInfo { StepCustom = "SETTOTALES", MssgGral = "" });
@@ -1474,11 +1481,11 @@ namespace SATDownloader.Forms
                 }
                 else
                 {
-                    File.Delete("captcha.png");
                     IsValidCaptcha = true;
+                    File.Delete("captcha.png");
+                    CaptchaPictureBox.ImageLocation = "";
                 }
 
-                CaptchaPictureBox.ImageLocation = "";
                 CaptchaTextEdit.Text = "";
             }
             catch (System.Exception ex)

@@ -40,6 +40,8 @@ namespace SATDownloader.Tests
                 "Project2ConnectionString=" + Project2
             });
             Environment.CurrentDirectory = Work;
+            // A control touched from a worker thread throws, as it does on .NET under a debugger.
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
             Environment.SetEnvironmentVariable("SAT_PAUSE", "0");
             SqlHelper.ExecuteNonQuery(Connection, File.ReadAllText(Repo("stubs", "nasa.sql")));
             SqlHelper.ExecuteNonQuery(Connection, "INSERT INTO usuarios VALUES ('admin', 'secreto', 'Administrador')");

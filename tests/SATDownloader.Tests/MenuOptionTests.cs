@@ -51,13 +51,15 @@ namespace SATDownloader.Tests
         private static void AnswerCaptcha(FormDriver driver, string paneName)
         {
             var captcha = driver.Field<TextEdit>("CaptchaTextEdit");
+            var box = driver.Field<PictureBox>("CaptchaPictureBox");
             var pane = driver.Field<NavigationPane>(paneName);
-            FormDriver.Wait(() => driver.Get(() => captcha.Enabled && pane.SelectedPageIndex == 2 ? captcha : null));
+            FormDriver.Wait(() => driver.Get(() => captcha.Enabled && !string.IsNullOrEmpty(box.ImageLocation) && pane.SelectedPageIndex == 2 ? captcha : null));
             var picture = File.ReadAllBytes("captcha.png");
             driver.Do(() => captcha.Text = "WRONG1");
             driver.Click("Confirmar");
             FormDriver.Wait(() => driver.Get(() => captcha.Text == "" ? captcha : null));
             Assert.NotEqual(picture, File.ReadAllBytes("captcha.png"));
+            Assert.Equal(Path.GetFullPath("captcha.png"), driver.Get(() => box.ImageLocation));
             driver.Do(() => captcha.Text = "ABC234");
             driver.Click("Confirmar");
         }
@@ -164,7 +166,7 @@ namespace SATDownloader.Tests
         {
             _app.Clear();
             Environment.SetEnvironmentVariable("SAT_PAUSE", "1");
-            try
+            string Stop()
             {
                 using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
                 {
@@ -174,13 +176,46 @@ namespace SATDownloader.Tests
                     FormDriver.Wait(() => Directory.GetFiles(AppFixture.ImportFolder).Length >= 2 ? "" : null);
                     driver.Click("Detener");
                     Assert.StartsWith("Al detener el proceso", driver.Answer(DialogResult.Yes));
-                    Assert.Equal("Proceso Completado.", driver.Answer());
+                    var message = driver.Answer();
                     var start = driver.Field<BarButtonItem>("StartBarButtonItem");
                     FormDriver.Wait(() => driver.Get(() => start.Enabled ? start : null));
+                    return message;
                 }
+            }
+            try
+            {
+                Assert.Equal("Proceso Completado.", Stop());
                 Assert.InRange(Count("SELECT COUNT(*) FROM comprobantes"), 2L, 4L);
                 System.Threading.Thread.Sleep(1500);
                 Assert.Empty(Directory.GetFiles(AppFixture.ImportFolder));
+
+                SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE comprobantes");
+                Assert.StartsWith("LaunchImportation: ", Stop());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SAT_PAUSE", "0");
+            }
+        }
+
+        [Fact]
+        public void Sdb_StopShowsAFailedImportOfWhatWasDownloaded()
+        {
+            _app.Clear();
+            SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE comprobantes");
+            Environment.SetEnvironmentVariable("SAT_PAUSE", "1");
+            try
+            {
+                using (var driver = OpenWithCompanyData<xSDP110010>("SDB"))
+                {
+                    driver.Do(() => driver.Field<ButtonEdit>("UUIDEmitidostextEdit").Text =
+                        "95677962-22A7-4DCE-8A42-18F2C3159A3C 2934EF58-8B0C-4EDF-8D2B-1E903BE747BE A964230A-6D6A-47A7-BF06-47AE025B86F1");
+                    driver.Click("Iniciar");
+                    FormDriver.Wait(() => Directory.GetFiles(AppFixture.ImportFolder).Length >= 1 ? "" : null);
+                    driver.Click("Detener");
+                    driver.Answer(DialogResult.Yes);
+                    Assert.StartsWith("LaunchImportation: ", driver.Answer());
+                }
             }
             finally
             {
