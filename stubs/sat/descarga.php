@@ -47,6 +47,9 @@ function solveCaptcha()
             continue;
         }
         $answer = strtoupper(trim(file_get_contents('captcha.txt')));
+        if ($answer === '') {
+            continue; // created but not yet written
+        }
         unlink('captcha.txt');
         if ($answer === $text) {
             @unlink('captcha.png');

@@ -165,7 +165,7 @@ namespace SATDownloader.Tests
         public void Sda_StopImportsWhatWasAlreadyDownloaded()
         {
             _app.Clear();
-            Environment.SetEnvironmentVariable("SAT_PAUSE", "1");
+            Environment.SetEnvironmentVariable("SAT_PAUSE", "2");
             string Stop()
             {
                 using (var driver = OpenWithCompanyData<DownloadForm>("SDA"))
@@ -203,7 +203,7 @@ namespace SATDownloader.Tests
         {
             _app.Clear();
             SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE comprobantes");
-            Environment.SetEnvironmentVariable("SAT_PAUSE", "1");
+            Environment.SetEnvironmentVariable("SAT_PAUSE", "2");
             try
             {
                 using (var driver = OpenWithCompanyData<xSDP110010>("SDB"))
