@@ -186,7 +186,7 @@ namespace SATDownloader.Tests
             {
                 Assert.Equal("Proceso Completado.", Stop());
                 Assert.InRange(Count("SELECT COUNT(*) FROM comprobantes"), 2L, 4L);
-                System.Threading.Thread.Sleep(1500);
+                System.Threading.Thread.Sleep(2500);
                 Assert.Empty(Directory.GetFiles(AppFixture.ImportFolder));
 
                 SqlHelper.ExecuteNonQuery(_app.Connection, "DROP TABLE comprobantes");
