@@ -80,7 +80,7 @@ namespace SATDownloader.Classes
 
                 _namePipeClientStream.Connect();
 
-                ((CLS_AssemblyStructure)Chk).ProgressPercent += new CLS_AssemblyStructure.ProgressPercentEventHandler(ProgressPercent);
+                Chk.ProgressPercent += new CLS_AssemblyStructure.ProgressPercentEventHandler(ProgressPercent);
                 Chk.ExecuteAssemblyBookStructure();
 
                 // 99 is the last progress value this method sends before returning.
