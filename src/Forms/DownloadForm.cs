@@ -128,11 +128,11 @@ namespace SATDownloader.Forms
                         this.EmitidasLabelControl.Text =
                             $"Emitidas Encontradas: {totals.ElementAtOrDefault(0)}";
                         this.RecibidasLabelControl.Text =
-                            $"Recibidas Encontradas: {totals?.ElementAtOrDefault(1)}";
+                            $"Recibidas Encontradas: {totals.ElementAtOrDefault(1)}";
                         this.TotalLabelControl.Text =
-                            $"Comprobantes Encontrados: {totals?.ElementAtOrDefault(2)}";
+                            $"Comprobantes Encontrados: {totals.ElementAtOrDefault(2)}";
                         this.TotalDownLabelControl.Text =
-                            $"Comprobantes Descargados: {totals?.ElementAtOrDefault(3)}";
+                            $"Comprobantes Descargados: {totals.ElementAtOrDefault(3)}";
                         break;
                     case @"ERROR":
                         this._loadingSplash.Hide();
@@ -336,10 +336,9 @@ namespace SATDownloader.Forms
                     // An aborted run is reported through the ERROR step with this text, so the
                     // Stop and Start buttons are reset the same way as for a failure.
                     msg = "Proceso Completado.";
-                    var imporationDir = AuditaNETFunctions.GetImportationFolder();
                     // Anything in the import folder counts as downloaded, including files left
                     // from earlier runs.
-                    var files = Directory.GetFiles(imporationDir);
+                    var files = Directory.GetFiles(AuditaNETFunctions.GetImportationFolder());
                     if (files.Length > 0)
                     {
                         this._callBack.FireEvent(new CLS_BackgroundResponseInfo
@@ -438,7 +437,7 @@ namespace SATDownloader.Forms
             var tempDir = System.IO.Path.Combine(Environment.CurrentDirectory,"Temp");
             if (!Directory.Exists(tempDir))
                 Directory.CreateDirectory(tempDir);
-            var values = new DownloadInfo()
+            return new DownloadInfo()
             {
                 StartDate = this.StartDateEdit.DateTime,
                 EndDate = this.EndDateEdit.DateTime,
@@ -449,7 +448,6 @@ namespace SATDownloader.Forms
                 Rfc = CiecRFCTextEdit.Text,
                 Ciec=CiecPassTextEdit.Text
             };
-            return values;
         }
         /// <summary>
         /// Wraps any import failure with the method name. On the abort path DownloadProcess shows
@@ -470,8 +468,7 @@ namespace SATDownloader.Forms
         }
         private void LauchCancellatedVerification(string processResult)
         {
-            var cancellatedVerification = new CancelledVerification();
-            cancellatedVerification.VerifyCancelled(processResult);
+            new CancelledVerification().VerifyCancelled(processResult);
         }
         private void LoadDataConfig()
         {
