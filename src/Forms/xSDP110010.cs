@@ -1347,9 +1347,7 @@ namespace SATDownloader.Forms
                 bEnableEvents = false;
                 Cursor = Cursors.WaitCursor;
 
-                var companyData = await Task.Run(() => AuditaNETFunctions.GetCompanyInfo());
-                var rfc = companyData.Item1;
-                var name = companyData.Item2;
+                var (rfc, name) = await Task.Run(() => AuditaNETFunctions.GetCompanyInfo());
 
                 CompanyLabelControl.Text = string.Format(CompanyLabelControl.Text, rfc, name);
                 ImportFolder = AuditaNETFunctions.GetImportationFolder();
@@ -1521,13 +1519,13 @@ namespace SATDownloader.Forms
                         LoadingSplash.SetProgressValue(e.Response.IntValue);
                         break;
                     case "SETTOTALES":
-                        var resta = e.Response.MssgGral;
+                        var totalsString = e.Response.MssgGral;
                         if (string.IsNullOrEmpty(e.Response.MssgGral))
-                            resta = "0 0";
+                            totalsString = "0 0";
 
-                        var resultado = resta.Split(' ').Where(x => int.TryParse(x, out int a));
-                        TotalLabelControl.Text = $"Comprobantes Encontrados: {resultado?.ElementAtOrDefault(0)}";
-                        TotalDownLabelControl.Text = $"Comprobantes Descargados: {resultado?.ElementAtOrDefault(1)}";
+                        var totals = totalsString.Split(' ').Where(x => int.TryParse(x, out _));
+                        TotalLabelControl.Text = $"Comprobantes Encontrados: {totals.ElementAtOrDefault(0)}";
+                        TotalDownLabelControl.Text = $"Comprobantes Descargados: {totals.ElementAtOrDefault(1)}";
                         break;
                     case "HIDESPLASH":
                         LoadingSplash.Hide();
